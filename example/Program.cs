@@ -14,6 +14,7 @@ namespace PaiPanExample
 				return 1;
 			}
 			CultureInfo inv = CultureInfo.InvariantCulture;
+			const string when = "yyyy-MM-dd HH:mm";
 			DateTime dt = DateTime.Parse(args[3], inv);
 			Item item = args.Length >= 6
 				? new Item(args[0], args[1], int.Parse(args[2]), dt, double.Parse(args[4], inv), double.Parse(args[5], inv))
@@ -23,9 +24,9 @@ namespace PaiPanExample
 			Console.WriteLine("Name: " + item.Name);
 			Console.WriteLine("Address: " + item.Address);
 			Console.WriteLine("nSex: " + item.nSex);
-			Console.WriteLine("dtBirthday: " + item.dtBirthday.ToString("yyyy-MM-dd HH:mm", inv));
-			Console.WriteLine("dtTrue: " + item.dtTrue.ToString("yyyy-MM-dd HH:mm", inv));
-			Console.WriteLine("dtSun: " + item.dtSun.ToString("yyyy-MM-dd HH:mm", inv));
+			Console.WriteLine("dtBirthday: " + item.dtBirthday.ToString(when, inv));
+			Console.WriteLine("dtTrue: " + item.dtTrue.ToString(when, inv));
+			Console.WriteLine("dtSun: " + item.dtSun.ToString(when, inv));
 			Console.WriteLine("Jd1: " + item.Jd1.ToString(inv));
 			Console.WriteLine("Jd2: " + item.Jd2.ToString(inv));
 			foreach (var f in typeof(Option).GetFields())

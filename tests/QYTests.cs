@@ -8,32 +8,28 @@ namespace PaiPanTests
 	{
 		static readonly DateTime Birth = new DateTime(1990, 5, 1, 8, 30, 0);
 
-		[Fact]
-		public void SixArgumentItemKeepsLongitudesAndAllThreeTimes()
+		static void AssertItem(Item item, string name, string address, int sex, double jd1, double jd2)
 		{
-			Item item = new Item("Zhang", "Beijing", 7, Birth, 116.4, 39.9);
-			Assert.Equal("Zhang", item.Name);
-			Assert.Equal("Beijing", item.Address);
-			Assert.Equal(7, item.nSex);
+			Assert.Equal(name, item.Name);
+			Assert.Equal(address, item.Address);
+			Assert.Equal(sex, item.nSex);
 			Assert.Equal(Birth, item.dtBirthday);
 			Assert.Equal(Birth, item.dtTrue);
 			Assert.Equal(Birth, item.dtSun);
-			Assert.Equal(116.4, item.Jd1);
-			Assert.Equal(39.9, item.Jd2);
+			Assert.Equal(jd1, item.Jd1);
+			Assert.Equal(jd2, item.Jd2);
+		}
+
+		[Fact]
+		public void SixArgumentItemKeepsLongitudesAndAllThreeTimes()
+		{
+			AssertItem(new Item("Zhang", "Beijing", 7, Birth, 116.4, 39.9), "Zhang", "Beijing", 7, 116.4, 39.9);
 		}
 
 		[Fact]
 		public void FourArgumentAndBlankItemsUseTheUtc8Meridian()
 		{
-			Item item = new Item("Li", "Xian", 0, Birth);
-			Assert.Equal("Li", item.Name);
-			Assert.Equal("Xian", item.Address);
-			Assert.Equal(0, item.nSex);
-			Assert.Equal(Birth, item.dtBirthday);
-			Assert.Equal(Birth, item.dtTrue);
-			Assert.Equal(Birth, item.dtSun);
-			Assert.Equal(120, item.Jd1);
-			Assert.Equal(0, item.Jd2);
+			AssertItem(new Item("Li", "Xian", 0, Birth), "Li", "Xian", 0, 120, 0);
 
 			Item blank = new Item();
 			foreach (var f in typeof(Item).GetFields())
